@@ -790,13 +790,12 @@ namespace CydeRel
 
                         case COM_PARAMID_RADIO_WHITELIST_SN:
 
-                            // Five slots are allocated but only the first two serial numbers are
-                            // read from the frame; the rest stay 0.
+                            // Five slots are allocated; the four serial numbers are read, the fifth stays 0.
                             paramRadioCtrlDeviceSn = new UInt16[5];
                             paramRadioCtrlDeviceSn[0] = BitConverter.ToUInt16(frame.Data, 2);
                             paramRadioCtrlDeviceSn[1] = BitConverter.ToUInt16(frame.Data, 4);
-                            paramRadioCtrlDeviceSn[2] = 0;
-                            paramRadioCtrlDeviceSn[3] = 0;
+                            paramRadioCtrlDeviceSn[2] = BitConverter.ToUInt16(frame.Data, 6);
+                            paramRadioCtrlDeviceSn[3] = BitConverter.ToUInt16(frame.Data, 8);
                             NewParametersReceived(DispParameters.RadioCtrlDevicesSn);
                             break;
 
@@ -1021,8 +1020,8 @@ namespace CydeRel
                                 }
                                 else
                                 {
-                                    paramZonesSettings[9].lineNumber = 0;
-                                    paramZonesSettings[10].lineNumber = 0;
+                                    paramZonesSettings[7].lineNumber = 0;
+                                    paramZonesSettings[8].lineNumber = 0;
                                 }
                             }
                             else if (frame.Data[3] < 9)
@@ -1459,11 +1458,11 @@ namespace CydeRel
             frame.Data[3] = (byte)(in1Sn >> 8);
             frame.Data[4] = (byte)in2Sn;
             frame.Data[5] = (byte)(in2Sn >> 8);
-            // The remaining serial-number slots are always sent as zero.
-            frame.Data[6] = 0;
-            frame.Data[7] = 0;
-            frame.Data[8] = 0;
-            frame.Data[9] = 0;
+            frame.Data[6] = (byte)in3Sn;
+            frame.Data[7] = (byte)(in3Sn >> 8);
+            frame.Data[8] = (byte)in4Sn;
+            frame.Data[9] = (byte)(in4Sn >> 8);
+            // The last serial-number slot is always sent as zero.
             frame.Data[10] = 0;
             frame.Data[11] = 0;
             frame.Length = 12;

@@ -218,3 +218,128 @@ namespace CydeRel
         }
 
     }
+
+namespace CydeRel
+    {
+    /// <summary>
+    /// Settings for the user mode, saved to JSON, so its members are properties.
+    /// </summary>
+    public class ModeUserSettings
+        {
+        public byte radioProtocol { get; set; }
+
+        public ModeUserSettings() { }
+
+        public void InitWithFrame(ZalveVia.Frame frame)
+            {
+            this.radioProtocol = frame.Data[2];
+            }
+        }
+
+    /// <summary>
+    /// Reads what setModeClkSettings writes: ctrl, tempUnit, then time, date, temperature and
+    /// hold colours.
+    /// </summary>
+    public class ModeClkAndTempSettings
+        {
+        public byte ctrl;
+        public byte tempUnit;
+        public byte timeColor;
+        public byte dateColor;
+        public byte tempColor;
+        public byte timeHoldColor;
+
+        public ModeClkAndTempSettings(ZalveVia.Frame frame)
+            {
+            this.ctrl = frame.Data[2];
+            this.tempUnit = frame.Data[3];
+            this.timeColor = (frame.Data[4] > 0) ? frame.Data[4] : (byte)1;
+            this.dateColor = (frame.Data[5] > 0) ? frame.Data[5] : (byte)1;
+            this.tempColor = (frame.Data[6] > 0) ? frame.Data[6] : (byte)1;
+            this.timeHoldColor = (frame.Data[7] > 0) ? frame.Data[7] : (byte)1;
+            }
+        }
+
+    public class ModeStartFinishSettings
+        {
+        public byte color;
+        public byte inputsSeq;
+        public byte timeFormat;
+
+        public ModeStartFinishSettings(ZalveVia.Frame frame)
+            {
+            this.color = (frame.Data[2] > 0) ? frame.Data[2] : (byte)1;
+            this.inputsSeq = frame.Data[3];
+            this.timeFormat = frame.Data[4];
+            }
+        }
+
+    /// <summary>
+    /// The distance unit shares its byte with the full-height flag (16 added), and the unit
+    /// colour shares one with the speed colour (high and low nibble).
+    /// </summary>
+    public class ModeSpeedSettings
+        {
+        public uint distance;
+        public byte distanceUnit;
+        public bool mled1cFullHeight;
+        public byte speedUnit;
+        public byte speedColor;
+        public byte unitColor;
+        public byte inputsSeq;
+
+        public ModeSpeedSettings(ZalveVia.Frame frame)
+            {
+            this.distance = BitConverter.ToUInt32(frame.Data, 2);
+            this.distanceUnit = (byte)(frame.Data[6] & 0x0f);
+            this.mled1cFullHeight = (frame.Data[6] & 0x10) != 0;
+            this.speedUnit = frame.Data[7];
+            this.speedColor = ((frame.Data[8] & 0x0f) > 0) ? (byte)(frame.Data[8] & 0x0f) : (byte)1;
+            this.unitColor = ((frame.Data[8] >> 4) > 0) ? (byte)(frame.Data[8] >> 4) : (byte)1;
+            this.inputsSeq = frame.Data[9];
+            }
+        }
+
+    public class ModeCounterSettings
+        {
+        public ushort initialValue;
+        public byte ctrl;
+        public byte cntColor1;
+        public char[] prefix;
+        public byte prefixColor;
+        public byte cntColor2;
+
+        public ModeCounterSettings(ZalveVia.Frame frame)
+            {
+            this.initialValue = BitConverter.ToUInt16(frame.Data, 2);
+            this.ctrl = frame.Data[4];
+            this.cntColor1 = (frame.Data[5] > 0) ? frame.Data[5] : (byte)1;
+            this.prefix = new char[4];
+            for (int i = 0; i < 4; i++) this.prefix[i] = (char)frame.Data[6 + i];
+            this.prefixColor = (frame.Data[10] > 0) ? frame.Data[10] : (byte)1;
+            this.cntColor2 = (frame.Data[11] > 0) ? frame.Data[11] : (byte)1;
+            }
+        }
+
+    public class ModeCntDwnSettings
+        {
+        public uint initialValue;
+        public byte ctrl;
+        public byte color1;
+        public byte color2;
+        public byte color3;
+        public byte color2Th;
+        public byte color3Th;
+
+        public ModeCntDwnSettings(ZalveVia.Frame frame)
+            {
+            this.initialValue = BitConverter.ToUInt32(frame.Data, 2);
+            this.ctrl = frame.Data[6];
+            this.color1 = (frame.Data[7] > 0) ? frame.Data[7] : (byte)1;
+            this.color2 = (frame.Data[8] > 0) ? frame.Data[8] : (byte)1;
+            this.color3 = (frame.Data[9] > 0) ? frame.Data[9] : (byte)1;
+            this.color2Th = frame.Data[10];
+            this.color3Th = frame.Data[11];
+            }
+        }
+    }

@@ -16,8 +16,7 @@ namespace ZalveVia
         // *** constructor ***
         public Frame()
         {
-            // Data holds at most 64 bytes, so a frame queued for TxHandle with Length above 46
-            // overruns the 50-byte serial buffer once framing and DLE doubling are added.
+            // Data holds at most 64 bytes; TxHandle sizes its serial buffer for that.
             this.Data = new byte[64];
             // Header[0] carries the TX slot index that the peer echoes back in its ack; Header[1]
             // carries the signal flags.
@@ -170,9 +169,8 @@ namespace ZalveVia
         // 
         public int TxHandle()
         {
-            // Worst case a 2-byte header plus 46 data bytes fits: 2 + 2 + 46 + 2 + 2 = 54 with no
-            // DLE; each doubled DLE adds one more byte.
-            byte[] txSerialData = new byte[50];
+            // Worst case: DLE STX, a 2-byte header and 64 data bytes all doubled, DLE ETX, 2 CRC.
+            byte[] txSerialData = new byte[2 + 2 * (2 + 64) + 2 + 2];
             ZalveVia.Frame txFrame;
             byte c;
             byte txSerialDataCount;
