@@ -13,6 +13,8 @@ namespace Tests
         private readonly PtyPair pty = new PtyPair();
         private readonly Process process;
         public string Port { get { return pty.ProgramEnd; } }
+        /// <summary>The lines the stand-in printed, one per message received.</summary>
+        public readonly System.Collections.Concurrent.ConcurrentQueue<string> Lines = new System.Collections.Concurrent.ConcurrentQueue<string>();
 
         public StandIn(string identity = "")
         {
@@ -22,7 +24,7 @@ namespace Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
-            process.OutputDataReceived += (s, e) => { };
+            process.OutputDataReceived += (s, e) => { if (e.Data != null) Lines.Enqueue(e.Data); };
             process.BeginOutputReadLine();
         }
 
