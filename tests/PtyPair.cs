@@ -17,6 +17,7 @@ namespace Tests
     {
         private static int count;
         private readonly Process socat;
+        private readonly Process holder;
         public readonly string ProgramEnd;
         public readonly string DisplayEnd;
 
@@ -28,6 +29,8 @@ namespace Tests
             DisplayEnd = Path.Combine(dir, "ttyD0");
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + ProgramEnd + " pty,raw,echo=0,link=" + DisplayEnd) { UseShellExecute = false });
             for (int i = 0; i < 100 && !(File.Exists(ProgramEnd) && File.Exists(DisplayEnd)); i++) Thread.Sleep(50);
+            // Keeps the program's end open, so that socat outlives the program closing its port.
+            holder = Process.Start(new ProcessStartInfo("sh", "-c 'exec sleep 600 < " + ProgramEnd + "'") { UseShellExecute = false });
         }
 
         public SerialPort OpenDisplayEnd()
@@ -39,7 +42,10 @@ namespace Tests
 
         public void Dispose()
         {
-            try { socat.Kill(); socat.WaitForExit(); } catch (InvalidOperationException) { }
+            foreach (Process p in new[] { holder, socat })
+            {
+                try { p.Kill(); p.WaitForExit(); } catch (InvalidOperationException) { }
+            }
         }
     }
 }

@@ -121,5 +121,85 @@ namespace Tests
                 Assert.True(w["grbSynchro"].Visible);
             }
         }
+    
+
+        private static void Set(Control c, string value)
+        {
+            if (c is NumericUpDown) ((NumericUpDown)c).Value = decimal.Parse(value);
+            else if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(value);
+            else if (c is CheckBox) ((CheckBox)c).Checked = bool.Parse(value);
+            else c.Text = value;
+        }
+
+        private static string Shown(Control c)
+        {
+            if (c is ComboBox) return ((ComboBox)c).SelectedIndex.ToString();
+            if (c is CheckBox) return ((CheckBox)c).Checked.ToString();
+            return c.Text;
+        }
+
+        [Theory]
+        [InlineData("--product 5 --mode 0", "numZoneALineNr=7;numZoneJXStart=5;cmbZone1Color=2;txtRadioWhiteListSn4=777;txtModemApn=apn.x;cmbFont16=1;chkCustomZonesEnabled=True;cmbDisplayWidth=1")]
+        [InlineData("--product 5 --mode 1", "numCntDwnLightValue=9;cmbRadioDispChn=2;cmbRS232Protocol=2;cmbBaudRate=4")]
+        [InlineData("--product 9 --mode 0", "numZoneBLineNr=4;numScrollSpeedA=2;cmbZonesDEProp=1;numZone1RangeE=12")]
+        [InlineData("--product 9 --mode 1", "cmbClockDisp=1;cmbTimeColor=3;txtIn1LockTime=250;numTimeHoldDelay=5;chkGpsSynchro=True")]
+        [InlineData("--product 9 --mode 2", "cmbModeSfTimeFormat=1;cmbInput1Fct=1;txtRadioSnInA=321;chkHwdInputsUsedForCtrl=True")]
+        [InlineData("--product 9 --mode 3", "txtModeSpeedDistance=4000;chkMled1CFullHeight=True;cmbModeSpeedUnitsColor=4")]
+        [InlineData("--product 9 --mode 4", "txtModeCntPrefix=AB;txtModeCntInitValue=500")]
+        [InlineData("--product 3 --mode 5", "txtModeCntDwnZeroText=GO;cmbModeCntDwnColor3=5")]
+        [InlineData("--product 9 --mode 6", "numSclkCyclesNb=3;txtSclkOffCntUpperTxt=HELLO;chkSclkAutoStart=True")]
+        public void SavedSettingsComeBackAfterReconnect(string identity, string settings)
+        {
+            using (StandIn display = new StandIn(identity))
+            using (Window w = new Window())
+            {
+                Assert.True(w.Connect(display.Port));
+                string[][] pairs = settings.Split(';').Select(p => p.Split('=')).ToArray();
+                foreach (string[] p in pairs) Set(w[p[0]], p[1]);
+                w.Click("cmdSave");
+                Assert.Equal("Saved", w["lblsave"].Text);
+                w.Pump(() => false, 1000);
+                w.Click("cmdConnect");
+                Assert.True(w.Pump(() => w["cmdConnect"].Text == "Connect"));
+                Assert.True(w.Connect(display.Port));
+                Assert.Equal(pairs.Select(p => p[0] + "=" + p[1]), pairs.Select(p => p[0] + "=" + Shown(w[p[0]])));
+            }
+        }
+    
+        [Fact]
+        public void SynchroFileZoneTestsAndModeChangeReachTheDisplay()
+        {
+            using (StandIn display = new StandIn("--product 5 --mode 0"))
+            using (Window w = new Window())
+            {
+                Assert.True(w.Connect(display.Port));
+
+                Set(w["cmbNewSynchro"], "1");
+                Set(w["txtSyncH"], "10");
+                Set(w["txtSyncMin"], "30");
+                Set(w["cmbTimeZone"], "3");
+                w.Click("cmdSynchroStart");
+                Assert.True(w.Pump(() => w["lblSynchro"].Text.EndsWith("10:30:00")));
+                Assert.Contains(display.Lines, l => l.StartsWith("synchro type 1 time 37800"));
+
+                string file = System.IO.Path.GetTempFileName();
+                CydeRel.DispCom com = w.Get<CydeRel.DispCom>("dispCom");
+                com.SaveToFile(file);
+                Set(w["numZoneALineNr"], "9");
+                Assert.Equal(0, com.LoadFromFile(file));
+                Assert.Equal("1", w["numZoneALineNr"].Text);
+
+                w.Get<TabControl>("tabZonesSettings").SelectedIndex = 1;
+                w.Click("cmdTestZones");
+                w.Click("cmdClearZones");
+                Assert.True(w.Pump(() => display.Lines.Count(l => l.StartsWith("zone ")) == 32));
+                Assert.Contains(display.Lines, l => l == "zone 9 text \"" + new string('9', 32) + "\"");
+                Assert.Contains(display.Lines, l => l == "zone 9 cleared");
+
+                Set(w["cmbDispMode"], "1");
+                Assert.True(w.Pump(() => w["grbCntDwnLight"].Visible));
+                Assert.False(w["tabZonesSettings"].Visible);
+            }
+        }
     }
 }
