@@ -21,9 +21,11 @@ namespace Tests
         public readonly string ProgramEnd;
         public readonly string DisplayEnd;
 
+        private readonly string dir;
+
         public PtyPair()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "pty" + Process.GetCurrentProcess().Id + "_" + Interlocked.Increment(ref count));
+            dir = Path.Combine(Path.GetTempPath(), "pty" + Process.GetCurrentProcess().Id + "_" + Interlocked.Increment(ref count));
             Directory.CreateDirectory(dir);
             ProgramEnd = Path.Combine(dir, "ttyP0");
             DisplayEnd = Path.Combine(dir, "ttyD0");
@@ -46,6 +48,7 @@ namespace Tests
             {
                 try { p.Kill(); p.WaitForExit(); } catch (InvalidOperationException) { }
             }
+            Directory.Delete(dir, true);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace JaldeLin
             this.grbRadioDisp.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.grbRadioDisp.Name = "grbRadioDisp";
             this.grbRadioDisp.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
-            this.grbRadioDisp.Size = new System.Drawing.Size(490, 110);
+            this.grbRadioDisp.Size = new System.Drawing.Size(670, 110);
             this.grbRadioDisp.TabIndex = 43;
             this.grbRadioDisp.TabStop = false;
             this.grbRadioDisp.Text = "Radio Control / Device whitelist";
