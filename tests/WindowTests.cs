@@ -74,6 +74,34 @@ namespace Tests
         }
 
         [Fact]
+        public void DuplicatedLinesDependentControlsAndHoldTimesFollowTheirFields()
+        {
+            using (StandIn display = new StandIn("--product 5 --mode 0"))
+            using (Window w = new Window())
+            {
+                Assert.True(w.Connect(display.Port));
+                Assert.False(w["pnlLineDuplicated_1"].Visible);
+                Set(w["numZoneBLineNr"], "1");
+                Assert.True(w["pnlLineDuplicated_1"].Visible);
+                Set(w["numZoneBLineNr"], "2");
+                Assert.False(w["pnlLineDuplicated_1"].Visible);
+
+                Set(w["rdbModem"], "True");
+                Set(w["chkSetApn"], "True");
+                Assert.True(w["txtModemApn"].Enabled);
+                Set(w["chkSetApn"], "False");
+                Assert.False(w["txtModemApn"].Enabled);
+
+                int width = w["pnlZoneD"].Width;
+                Set(w["cmbZonesDEProp"], "2");
+                Assert.True(w["pnlZoneD"].Width > width);
+
+                Set(w["numModeSpDispHold"], "7");
+                Assert.Equal(new[] { "7", "7" }, new[] { w["numTimeHoldDelay"].Text, w["numModeSfDispHold"].Text });
+            }
+        }
+
+        [Fact]
         public void ConnectDisconnectAndFailedPort()
         {
             using (Window w = new Window())
@@ -128,6 +156,7 @@ namespace Tests
             if (c is NumericUpDown) ((NumericUpDown)c).Value = decimal.Parse(value);
             else if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(value);
             else if (c is CheckBox) ((CheckBox)c).Checked = bool.Parse(value);
+            else if (c is RadioButton) ((RadioButton)c).Checked = bool.Parse(value);
             else c.Text = value;
         }
 
@@ -135,11 +164,12 @@ namespace Tests
         {
             if (c is ComboBox) return ((ComboBox)c).SelectedIndex.ToString();
             if (c is CheckBox) return ((CheckBox)c).Checked.ToString();
+            if (c is RadioButton) return ((RadioButton)c).Checked.ToString();
             return c.Text;
         }
 
         [Theory]
-        [InlineData("--product 5 --mode 0", "numZoneALineNr=7;numZoneJXStart=5;cmbZone1Color=2;txtRadioWhiteListSn4=777;txtModemApn=apn.x;cmbFont16=1;chkCustomZonesEnabled=True;cmbDisplayWidth=1")]
+        [InlineData("--product 5 --mode 0", "numZoneALineNr=7;numZoneJXStart=5;cmbZone1Color=2;txtRadioWhiteListSn4=777;txtModemApn=apn.x;cmbFont16=1;chkCustomZonesEnabled=True;cmbDisplayWidth=1;rdbModem=True;rdRadioDisplayProtocol=True")]
         [InlineData("--product 5 --mode 1", "numCntDwnLightValue=9;cmbRadioDispChn=2;cmbRS232Protocol=2;cmbBaudRate=4")]
         [InlineData("--product 9 --mode 0", "numZoneBLineNr=4;numScrollSpeedA=2;cmbZonesDEProp=1;numZone1RangeE=12")]
         [InlineData("--product 9 --mode 1", "cmbClockDisp=1;cmbTimeColor=3;txtIn1LockTime=250;numTimeHoldDelay=5;chkGpsSynchro=True")]
