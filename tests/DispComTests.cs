@@ -150,6 +150,7 @@ namespace Tests
                 Assert.Equal(6, d.Com.displaySize.maxModulesInRow);
                 Assert.Contains(d.Events, e => e.parameter == DispParameters.customZoneSettings && e.index == 15);
             }
+            File.Delete(file);
         }
 
         [Theory]
@@ -167,6 +168,7 @@ namespace Tests
                 d.Reply(0x04, 0x41, 0);
                 Assert.Equal(result, d.Com.LoadFromFile(file));
             }
+            File.Delete(file);
         }
     }
 }

@@ -218,6 +218,7 @@ namespace Tests
                 Set(w["numZoneALineNr"], "9");
                 Assert.Equal(0, com.LoadFromFile(file));
                 Assert.Equal("1", w["numZoneALineNr"].Text);
+                System.IO.File.Delete(file);
 
                 w.Get<TabControl>("tabZonesSettings").SelectedIndex = 1;
                 w.Click("cmdTestZones");
