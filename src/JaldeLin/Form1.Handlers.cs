@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CydeRel;
 
@@ -124,18 +125,8 @@ namespace JaldeLin
         private void numZoneLineNr_ValueChanged(object sender, EventArgs e)
         {
             // Standard zones A..I and custom zones J..P are checked apart.
-            ShowDuplicatedLines(new NumericUpDown[]
-                {
-                    numZoneALineNr, numZoneBLineNr, numZoneCLineNr, numZoneDLineNr, numZoneELineNr,
-                    numZoneFLineNr, numZoneGLineNr, numZoneHLineNr, numZoneILineNr
-                },
-                pnlLineDuplicated_1, lblLineDuplicated_1);
-            ShowDuplicatedLines(new NumericUpDown[]
-                {
-                    numZoneJLineNr, numZoneKLineNr, numZoneLLineNr, numZoneMLineNr, numZoneNLineNr,
-                    numZoneOLineNr, numZonePLineNr
-                },
-                pnlLineDuplicated, lblLineDuplicated);
+            ShowDuplicatedLines(zoneLineNr.Take(9).ToArray(), pnlLineDuplicated_1, lblLineDuplicated_1);
+            ShowDuplicatedLines(zoneLineNr.Skip(9).ToArray(), pnlLineDuplicated, lblLineDuplicated);
         }
 
         /// <summary>
