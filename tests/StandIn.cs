@@ -13,6 +13,7 @@ namespace Tests
         private readonly PtyPair pty = new PtyPair();
         private readonly Process process;
         public string Port { get { return pty.ProgramEnd; } }
+        public string DisplayEnd { get { return pty.DisplayEnd; } }
         /// <summary>The lines the stand-in printed, one per message received.</summary>
         public readonly System.Collections.Concurrent.ConcurrentQueue<string> Lines = new System.Collections.Concurrent.ConcurrentQueue<string>();
 

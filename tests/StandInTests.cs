@@ -61,5 +61,34 @@ namespace Tests
                 com.ClosePort(ConnectionErrorSts.NoError);
             }
         }
+
+        [Fact]
+        public void CallsThatNoControlMakesReachTheDisplayAndReadBack()
+        {
+            using (StandIn display = new StandIn())
+            using (SerialPort port = new SerialPort())
+            {
+                DispCom com = new DispCom(port);
+                com.OpenPort(display.Port, 115200);
+                Assert.True(StandIn.Until(() => com.displaySize != null, () => com.HandleCom()));
+                com.setBlePassword("pass1234");
+                com.setDeviceName("Finish line");
+                com.setBleCtrl(1);
+                com.setDisplayIntensity(9);
+                com.setSoftInputsMapping(3);
+                com.setAudioCtrl(5);
+                com.setRadioBand(2);
+                foreach (DispParameters p in new[] { DispParameters.BlePassword, DispParameters.DeviceName, DispParameters.BleCtrl,
+                    DispParameters.DisplayIntensity, DispParameters.SoftInputsMapping, DispParameters.AudioCtrl })
+                {
+                    com.readParameter(p);
+                }
+                Assert.True(StandIn.Until(() => com.paramAudio == 5 && com.paramSoftInputsChn != null, () => com.HandleCom()));
+                Assert.Equal(new object[] { "pass1234", "Finish line", true, 9, 3 },
+                    new object[] { com.paramBlePassword.TrimEnd('\0'), com.paramDeviceName.TrimEnd('\0'), com.paramBleOn, (int)com.paramIntensity, (int)com.paramSoftInputsChn[0] });
+                Assert.Contains(display.Lines, l => l.StartsWith("message 0x05") && l.EndsWith("21 43 02"));
+                com.ClosePort(ConnectionErrorSts.NoError);
+            }
+        }
     }
 }

@@ -102,6 +102,32 @@ namespace Tests
         }
 
         [Fact]
+        public void TextOutsideFramesReachesStandardOutput()
+        {
+            System.IO.TextWriter console = Console.Out;
+            System.IO.StringWriter output = new System.IO.StringWriter();
+            using (StandIn display = new StandIn())
+            using (Window w = new Window())
+            {
+                Assert.True(w.Connect(display.Port));
+                Console.SetOut(output);
+                try
+                {
+                    using (System.IO.FileStream end = new System.IO.FileStream(display.DisplayEnd, System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite, 1))
+                    {
+                        byte[] text = System.Text.Encoding.ASCII.GetBytes("display boot 1.2\n");
+                        end.Write(text, 0, text.Length);
+                    }
+                    Assert.True(w.Pump(() => output.ToString().Contains("display boot 1.2\n")));
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+            }
+        }
+
+        [Fact]
         public void ConnectDisconnectAndFailedPort()
         {
             using (Window w = new Window())
@@ -130,7 +156,7 @@ namespace Tests
 
         [Theory]
         [InlineData("--product 5 --mode 0", "tabZonesSettings grbRadioDisp grbModem", "numZoneCLineNr", "3")]
-        [InlineData("--product 5 --mode 1 --no-radio", "grbCntDwnLight", "cmbDispMode", "Time / Date / Temp")]
+        [InlineData("--product 5 --mode 1 --no-radio", "grbCntDwnLight", "cmbDispMode", "Start Clock 1s (MLED)")]
         [InlineData("--product 9 --mode 0 --no-modem", "tabZonesSettings grbRadioDisp", "numZoneILineNr", "9")]
         [InlineData("--product 9 --mode 1", "grbClock", "txtIn1LockTime", "1000")]
         [InlineData("--product 9 --mode 2", "grbSF grbRadio", "cmbDispMode", "Start-Finish")]
@@ -172,7 +198,7 @@ namespace Tests
         [InlineData("--product 5 --mode 0", "numZoneALineNr=7;numZoneJXStart=5;cmbZone1Color=2;txtRadioWhiteListSn4=777;txtModemApn=apn.x;cmbFont16=1;chkCustomZonesEnabled=True;cmbDisplayWidth=1;rdbModem=True;rdRadioDisplayProtocol=True")]
         [InlineData("--product 5 --mode 1", "numCntDwnLightValue=9;cmbRadioDispChn=2;cmbRS232Protocol=2;cmbBaudRate=4")]
         [InlineData("--product 9 --mode 0", "numZoneBLineNr=4;numScrollSpeedA=2;cmbZonesDEProp=1;numZone1RangeE=12")]
-        [InlineData("--product 9 --mode 1", "cmbClockDisp=1;cmbTimeColor=3;txtIn1LockTime=250;numTimeHoldDelay=5;chkGpsSynchro=True")]
+        [InlineData("--product 9 --mode 1", "cmbClockDisp=1;cmbTimeColor=3;txtIn1LockTime=250;numTimeHoldDelay=5;chkGpsSynchro=True;numAudioVolume=7")]
         [InlineData("--product 9 --mode 2", "cmbModeSfTimeFormat=1;cmbInput1Fct=1;txtRadioSnInA=321;chkHwdInputsUsedForCtrl=True")]
         [InlineData("--product 9 --mode 3", "txtModeSpeedDistance=4000;chkMled1CFullHeight=True;cmbModeSpeedUnitsColor=4")]
         [InlineData("--product 9 --mode 4", "txtModeCntPrefix=AB;txtModeCntInitValue=500")]

@@ -15,6 +15,10 @@ namespace JaldeLin
         // Protocol 2 and below: wire scroll speed of the speeds 0..4 shown (LoadFromFile's table).
         private static readonly byte[] scrollSpeedV2 = { 0x00, 0x08, 0x04, 0x02, 0x01 };
         private static readonly string[] radioLocations = { "Europe", "US", "India", "Japan", "Russia" };
+        // Product 5's modes in the order of its mode byte (DispCom's mode less 10).
+        private static readonly object[] product5Modes = { "User Ctrl (MLED)", "Start Clock 1s (MLED)", "DLED96" };
+        // cmbDispMode's items for every other product.
+        private object[] dispModes;
 
         private DispCom dispCom;
         // Set while controls are filled from the display, so that their handlers send nothing.
@@ -67,6 +71,7 @@ namespace JaldeLin
             zoneYEnd = new NumericUpDown[] { numZoneJYEnd, numZoneKYEnd, numZoneLYEnd, numZoneMYEnd, numZoneNYEnd, numZoneOYEnd, numZonePYEnd };
             zoneFonts = new ComboBox[] { cmbZoneJFonts, cmbZoneKFonts, cmbZoneLFonts, cmbZoneMFonts, cmbZoneNFonts, cmbZoneOFonts, cmbZonePFonts };
             FindColorCombos(this);
+            dispModes = cmbDispMode.Items.Cast<object>().ToArray();
 
             // cmbRS232BaudRate lists the baud values 2..6 of cmbBaudRate's 0..6: the two follow each other.
             cmbBaudRate.SelectedIndexChanged += (s, e) => cmbRS232BaudRate.SelectedIndex = Math.Max(-1, cmbBaudRate.SelectedIndex - 2);
@@ -84,8 +89,7 @@ namespace JaldeLin
                 cmbPort.SelectedIndex = 0;
             }
             cmbNewSynchro.SelectedIndex = SynchroData.SOURCE_PC;
-            // Nothing reads the audio control, and the enumeration and dual display have no call.
-            grbAudio.Visible = false;
+            // The enumeration and dual display have no call.
             grbEnum.Visible = false;
             grbDualDisplay.Visible = false;
             ShowModeControls();
@@ -249,6 +253,7 @@ namespace JaldeLin
                 (new Control[] { grbRs232 }, g >= 0),
                 (new Control[] { grbFonts }, g >= 0),
                 (new Control[] { grbSynchro }, g >= 0),
+                (new Control[] { grbAudio }, g >= 0),
                 (new Control[] { lblDisplayWidth, cmbDisplayWidth, cmdInfoDisplayWidth }, zones),
                 (new Control[] { cmdSaveToFile, cmdLoadFromFile }, zones),
                 (new Control[] { tabZonesSettings }, zones)
@@ -391,14 +396,24 @@ namespace JaldeLin
                     received.Clear();
                     received.Add(DispParameters.DisplayMode);
                     lblsave.Text = "";
+                    cmbDispMode.Items.Clear();
+                    cmbDispMode.Items.AddRange((dispCom.deviceInfo.productId == 5) ? product5Modes : dispModes);
                     ShowIndex(cmbDispMode, (mode == DisplayMode.DLED96) ? 0 : ((int)mode >= 10) ? (int)mode - 10 : (int)mode);
                     modeGroup = ModeGroup(mode);
+                    if (modeGroup >= 0)
+                    {
+                        dispCom.readParameter(DispParameters.AudioCtrl);
+                    }
                     ShowModeControls();
                     break;
 
                 case DispParameters.Rs232Settings:
                     ShowIndex(cmbRS232Protocol, (int)dispCom.paramRs232EventProtocol);
                     ShowIndex(cmbBaudRate, dispCom.paramRs232BaudRate);
+                    break;
+
+                case DispParameters.AudioCtrl:
+                    ShowNumber(numAudioVolume, dispCom.paramAudio);
                     break;
 
                 case DispParameters.Fonts:
@@ -726,6 +741,10 @@ namespace JaldeLin
             if (grbFonts.Visible && Got(DispParameters.Fonts))
             {
                 dispCom.setDisplayFonts(IndexValue(cmbFont16), IndexValue(cmbFont32));
+            }
+            if (grbAudio.Visible && Got(DispParameters.AudioCtrl))
+            {
+                dispCom.setAudioCtrl((byte)numAudioVolume.Value);
             }
             if (chkGpsSynchro.Visible && Got(DispParameters.StartupSynchro))
             {
