@@ -186,6 +186,16 @@ namespace Tests
             else c.Text = value;
         }
 
+        // Leaves a control showing something other than any value a test sets, so that only a read can fill it.
+        private static void Blank(Control c)
+        {
+            if (c is NumericUpDown) ((NumericUpDown)c).Value = ((NumericUpDown)c).Minimum;
+            else if (c is ComboBox) ((ComboBox)c).SelectedIndex = -1;
+            else if (c is CheckBox) ((CheckBox)c).Checked = false;
+            else if (c is RadioButton) ((RadioButton)c).Checked = false;
+            else c.Text = "";
+        }
+
         private static string Shown(Control c)
         {
             if (c is ComboBox) return ((ComboBox)c).SelectedIndex.ToString();
@@ -217,6 +227,7 @@ namespace Tests
                 w.Pump(() => false, 1000);
                 w.Click("cmdConnect");
                 Assert.True(w.Pump(() => w["cmdConnect"].Text == "Connect"));
+                foreach (string[] p in pairs) Blank(w[p[0]]);
                 Assert.True(w.Connect(display.Port));
                 Assert.Equal(pairs.Select(p => p[0] + "=" + p[1]), pairs.Select(p => p[0] + "=" + Shown(w[p[0]])));
             }
