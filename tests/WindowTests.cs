@@ -157,6 +157,7 @@ namespace Tests
         [Theory]
         [InlineData("--product 5 --mode 0", "tabZonesSettings grbRadioDisp grbModem", "numZoneCLineNr", "3")]
         [InlineData("--product 5 --mode 1 --no-radio", "grbCntDwnLight", "cmbDispMode", "Start Clock 1s (MLED)")]
+        [InlineData("--product 5 --mode 2 --no-modem", "tabZonesSettings grbRadioDisp", "cmbDispMode", "DLED96")]
         [InlineData("--product 9 --mode 0 --no-modem", "tabZonesSettings grbRadioDisp", "numZoneILineNr", "9")]
         [InlineData("--product 9 --mode 1", "grbClock", "txtIn1LockTime", "1000")]
         [InlineData("--product 9 --mode 2", "grbSF grbRadio", "cmbDispMode", "Start-Finish")]

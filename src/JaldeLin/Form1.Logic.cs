@@ -398,7 +398,7 @@ namespace JaldeLin
                     lblsave.Text = "";
                     cmbDispMode.Items.Clear();
                     cmbDispMode.Items.AddRange((dispCom.deviceInfo.productId == 5) ? product5Modes : dispModes);
-                    ShowIndex(cmbDispMode, (mode == DisplayMode.DLED96) ? 0 : ((int)mode >= 10) ? (int)mode - 10 : (int)mode);
+                    ShowIndex(cmbDispMode, (dispCom.deviceInfo.productId == 12) ? 0 : ((int)mode >= 10) ? (int)mode - 10 : (int)mode);
                     modeGroup = ModeGroup(mode);
                     if (modeGroup >= 0)
                     {
