@@ -187,7 +187,7 @@ namespace Tests
             else c.Text = value;
         }
 
-        // Leaves a control showing something other than any value a test sets, so that only a read can fill it.
+        // Empties a control (its minimum, no selection, unchecked or no text), so that a value set here comes back only through a read.
         private static void Blank(Control c)
         {
             if (c is NumericUpDown) ((NumericUpDown)c).Value = ((NumericUpDown)c).Minimum;
