@@ -57,9 +57,44 @@ namespace Tests
                 Thread.Sleep(100);
                 uart.RxHandle();
                 Assert.Equal(1, uart.RxAckFrameToRead);
-                Assert.Equal(3, uart.ReadAckFrameWithData().Data[2]);
+                Frame got = uart.ReadAckFrameWithData();
+                Assert.Equal(4, got.Length);
+                Assert.Equal(3, got.Data[2]);
                 for (int i = 0; i < 12; i++) uart.TxHandle();
                 Assert.Empty(ReadAll(disp));
+            }
+        }
+
+        [Fact]
+        public void FramesQueuedWhilePortIsClosedAreSentOnceItOpens()
+        {
+            using (PtyPair pty = new PtyPair())
+            using (SerialPort pc = new SerialPort(pty.ProgramEnd, 115200))
+            using (SerialPort disp = pty.OpenDisplayEnd())
+            {
+                Uart uart = new Uart(pc);
+                uart.addFrameToTheSendingQueue(NewFrame(1, 0x03, 0x41, 0x00));
+                for (int i = 0; i < 10; i++) Assert.Equal(-1, uart.TxHandle());
+                pc.Open();
+                Assert.Equal(0, uart.TxHandle());
+                Assert.Single(Wire.Decode(ReadAll(disp)));
+            }
+        }
+
+        [Fact]
+        public void FullQueueIsSentAndTheFrameBeyondItDropped()
+        {
+            using (PtyPair pty = new PtyPair())
+            using (SerialPort pc = new SerialPort(pty.ProgramEnd, 115200))
+            using (SerialPort disp = pty.OpenDisplayEnd())
+            {
+                pc.Open();
+                Uart uart = new Uart(pc);
+                for (int i = 0; i < 64; i++) uart.addFrameToTheSendingQueue(NewFrame(0, (byte)i));
+                uart.TxHandle();
+                List<Frame> sent = Wire.Decode(ReadAll(disp));
+                Assert.Equal(63, sent.Count);
+                Assert.Equal(62, sent[62].Data[0]);
             }
         }
 

@@ -828,7 +828,7 @@ namespace JaldeLin
             this.cmdSaveToFile.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.cmdSaveToFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdSaveToFile.ForeColor = System.Drawing.Color.Black;
-            this.cmdSaveToFile.Location = new System.Drawing.Point(499, 241);
+            this.cmdSaveToFile.Location = new System.Drawing.Point(499, 261);
             this.cmdSaveToFile.Margin = new System.Windows.Forms.Padding(2);
             this.cmdSaveToFile.Name = "cmdSaveToFile";
             this.cmdSaveToFile.Size = new System.Drawing.Size(181, 35);

@@ -266,7 +266,12 @@ namespace ZalveVia
                     catch (Exception)
                     {
                         // On a write failure the slot keeps its status and txRdPtr is not
-                        // advanced, so the same frame is retried on the next call.
+                        // advanced, so the same frame is retried on the next call; the block
+                        // count taken for it above is given back.
+                        if (txStatus[txRdPtr] == STS_FRAME_TO_SEND)
+                        {
+                            txFrameBlockCnt--;
+                        }
                         return -1;
                     }
 
@@ -308,6 +313,7 @@ namespace ZalveVia
                     }
                     catch (Exception)
                     {
+                        txFrameBlockCnt--;
                         return -1;
                     }
                     txStatus[txRdPtr] = STS_FRAME_WAIT_FOR_RELEASE;
@@ -427,6 +433,7 @@ namespace ZalveVia
                             {
                                 // sof, should not happen here
                                 rxByteCnt = 0;
+                                rxCrc[0] = rxCrc[1] = 0;
                                 rxState = 2;
                             }
                             else rxState = 0;
@@ -472,6 +479,10 @@ namespace ZalveVia
         // ************************************************************
         private void eof()
         {
+            // frame received valid
+            rxByteCnt -= 2; // remove the 2 header bytes
+            rxFrame.Length = (byte)(rxByteCnt);
+
             // Any frame with the ACK bit set is handed to ackReceived and never reaches the
             // application queue.
             if ((rxFrame.Header[1] & COM_ALVATEC_SIGNAL_ACK) != 0)
@@ -481,17 +492,12 @@ namespace ZalveVia
                 return;
             }
 
-            // frame received valid
-            rxByteCnt -= 2; // remove the 2 header bytes
-            rxFrame.Length = (byte)(rxByteCnt);
-
-            // frame with ack request is not returned to the application
-            if ((rxFrame.Header[1] & COM_ALVATEC_SIGNAL_ACK_REQ) == 0)
+            // frame with ack request is not returned to the application; once 64 frames wait
+            // unread, a new one is dropped rather than overwrite them
+            if (((rxFrame.Header[1] & COM_ALVATEC_SIGNAL_ACK_REQ) == 0) && (RxFrameToRead < BUFFER_SIZE))
             {
                 // frame save
                 rxBuffer[rxWrPtr] = rxFrame;
-                // RxFrameToRead is not checked against BUFFER_SIZE, so unread frames get
-                // overwritten once 64 are waiting.
                 rxWrPtr = (rxWrPtr + 1) % BUFFER_SIZE;
                 RxFrameToRead++;
             }
@@ -523,8 +529,9 @@ namespace ZalveVia
         // **********************************************************************
         public void addFrameToTheSendingQueue(Frame frame)
         {
-            // A full queue or an empty frame is dropped with no error reported to the caller.
-            if (txFrameCnt < BUFFER_SIZE && frame.Length > 0)
+            // A full queue or an empty frame is dropped with no error reported to the caller. One
+            // slot stays free, so that the write pointer never comes round onto the read pointer.
+            if (txFrameCnt < BUFFER_SIZE - 1 && frame.Length > 0)
             {
                 // add the frame
                 txBuffer[txWrPtr] = frame;
@@ -542,7 +549,7 @@ namespace ZalveVia
         // **********************************************************************
         public void addDispFrameToTheSendingQueue(Frame frame)
         {
-            if (txFrameCnt < BUFFER_SIZE && frame.Length > 0)
+            if (txFrameCnt < BUFFER_SIZE - 1 && frame.Length > 0)
             {
                 // add the frame
                 txBuffer[txWrPtr] = frame;
