@@ -1608,7 +1608,7 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_HOLD_TIME;
-            frame.Data[2] = (byte)time;
+            frame.Data[2] = time;
             frame.Length = 3;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1620,8 +1620,8 @@ namespace CydeRel
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_FONTS;
             frame.Data[2] = 0; // config: RFU
-            frame.Data[3] = (byte)h16;
-            frame.Data[4] = (byte)h32;
+            frame.Data[3] = h16;
+            frame.Data[4] = h32;
             frame.Length = 5;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1632,7 +1632,7 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_INTENSITY;
-            frame.Data[2] = (byte)(data);
+            frame.Data[2] = data;
             frame.Length = 3;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1643,11 +1643,11 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_INPUTS_FCT;
-            frame.Data[2] = (byte)(in1);
-            frame.Data[3] = (byte)(in2);
+            frame.Data[2] = in1;
+            frame.Data[3] = in2;
             frame.Data[4] = 0;
             frame.Data[5] = 0;
-            frame.Data[6] = (byte)(ctrl);
+            frame.Data[6] = ctrl;
 
             frame.Length = 7;
             dispUart.addFrameToTheSendingQueue(frame);
@@ -1677,20 +1677,20 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONE_CUSTOM_SETTINGS;
-            frame.Data[2] = (byte)zone;
-            frame.Data[3] = (byte)xstart;
-            frame.Data[4] = (byte)ystart;
-            frame.Data[5] = (byte)xend;
-            frame.Data[6] = (byte)yend;
-            frame.Data[7] = (byte)lineNb;
-            frame.Data[8] = (byte)fonts;
+            frame.Data[2] = zone;
+            frame.Data[3] = xstart;
+            frame.Data[4] = ystart;
+            frame.Data[5] = xend;
+            frame.Data[6] = yend;
+            frame.Data[7] = lineNb;
+            frame.Data[8] = fonts;
             frame.Data[9] = 0; // Reserved
             frame.Data[10] = 0;// Reserved
             frame.Data[11] = 0;// Reserved
             // Bytes 9 to 12 are fixed; byte 12 is always 0x20.
             frame.Data[12] = 0x20;// Reserved
-            frame.Data[13] = (byte)autospeed;
-            frame.Data[14] = (byte)color;
+            frame.Data[13] = autospeed;
+            frame.Data[14] = color;
 
             frame.Length = 15;
             dispUart.addFrameToTheSendingQueue(frame);
@@ -1703,15 +1703,15 @@ namespace CydeRel
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_ATOI_LINE_NR;
             frame.Data[2] = 0; // config
-            frame.Data[3] = (byte)(l1);
-            frame.Data[4] = (byte)(l2);
-            frame.Data[5] = (byte)(l3);
-            frame.Data[6] = (byte)(l4);
-            frame.Data[7] = (byte)(l5);
-            frame.Data[8] = (byte)(l6);
-            frame.Data[9] = (byte)(l7);
-            frame.Data[10] = (byte)(l8);
-            frame.Data[11] = (byte)(l9);
+            frame.Data[3] = l1;
+            frame.Data[4] = l2;
+            frame.Data[5] = l3;
+            frame.Data[6] = l4;
+            frame.Data[7] = l5;
+            frame.Data[8] = l6;
+            frame.Data[9] = l7;
+            frame.Data[10] = l8;
+            frame.Data[11] = l9;
             frame.Length = 12;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1723,15 +1723,15 @@ namespace CydeRel
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_ATOI_COLOR;
             frame.Data[2] = 0; // config
-            frame.Data[3] = (byte)(l1);
-            frame.Data[4] = (byte)(l2);
-            frame.Data[5] = (byte)(l3);
-            frame.Data[6] = (byte)(l4);
-            frame.Data[7] = (byte)(l5);
-            frame.Data[8] = (byte)(l6);
-            frame.Data[9] = (byte)(l7);
-            frame.Data[10] = (byte)(l8);
-            frame.Data[11] = (byte)(l9);
+            frame.Data[3] = l1;
+            frame.Data[4] = l2;
+            frame.Data[5] = l3;
+            frame.Data[6] = l4;
+            frame.Data[7] = l5;
+            frame.Data[8] = l6;
+            frame.Data[9] = l7;
+            frame.Data[10] = l8;
+            frame.Data[11] = l9;
             frame.Length = 12;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1743,24 +1743,24 @@ namespace CydeRel
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_ATOI_INPUT_TXT_RANGE;
             frame.Data[2] = 0; // config
-            frame.Data[3] = (byte)(s1);
-            frame.Data[4] = (byte)(e1);
-            frame.Data[5] = (byte)(s2);
-            frame.Data[6] = (byte)(e2);
-            frame.Data[7] = (byte)(s3);
-            frame.Data[8] = (byte)(e3);
-            frame.Data[9] = (byte)(s4);
-            frame.Data[10] = (byte)(e4);
-            frame.Data[11] = (byte)(s5);
-            frame.Data[12] = (byte)(e5);
-            frame.Data[13] = (byte)(s6);
-            frame.Data[14] = (byte)(e6);
-            frame.Data[15] = (byte)(s7);
-            frame.Data[16] = (byte)(e7);
-            frame.Data[17] = (byte)(s8);
-            frame.Data[18] = (byte)(e8);
-            frame.Data[19] = (byte)(s9);
-            frame.Data[20] = (byte)(e9);
+            frame.Data[3] = s1;
+            frame.Data[4] = e1;
+            frame.Data[5] = s2;
+            frame.Data[6] = e2;
+            frame.Data[7] = s3;
+            frame.Data[8] = e3;
+            frame.Data[9] = s4;
+            frame.Data[10] = e4;
+            frame.Data[11] = s5;
+            frame.Data[12] = e5;
+            frame.Data[13] = s6;
+            frame.Data[14] = e6;
+            frame.Data[15] = s7;
+            frame.Data[16] = e7;
+            frame.Data[17] = s8;
+            frame.Data[18] = e8;
+            frame.Data[19] = s9;
+            frame.Data[20] = e9;
             frame.Length = 21;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1771,9 +1771,9 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_DTOI_PROPORTIONS;
-            frame.Data[2] = (byte)(de);
-            frame.Data[3] = (byte)(fg);
-            frame.Data[4] = (byte)(hi);
+            frame.Data[2] = de;
+            frame.Data[3] = fg;
+            frame.Data[4] = hi;
             frame.Length = 5;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1785,15 +1785,15 @@ namespace CydeRel
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_AUTO_SCROLL_CONFIG_ATOI;
             frame.Data[2] = 0; // config
-            frame.Data[3] = (byte)(l1);
-            frame.Data[4] = (byte)(l2);
-            frame.Data[5] = (byte)(l3);
-            frame.Data[6] = (byte)(l4);
-            frame.Data[7] = (byte)(l5);
-            frame.Data[8] = (byte)(l6);
-            frame.Data[9] = (byte)(l7);
-            frame.Data[10] = (byte)(l8);
-            frame.Data[11] = (byte)(l9);
+            frame.Data[3] = l1;
+            frame.Data[4] = l2;
+            frame.Data[5] = l3;
+            frame.Data[6] = l4;
+            frame.Data[7] = l5;
+            frame.Data[8] = l6;
+            frame.Data[9] = l7;
+            frame.Data[10] = l8;
+            frame.Data[11] = l9;
             frame.Length = 12;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1804,7 +1804,7 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_USER_SETTINGS;
-            frame.Data[2] = (byte)(radioProtocol);
+            frame.Data[2] = radioProtocol;
             frame.Length = 3;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1815,14 +1815,14 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_CLOCK_SETTINGS;
-            frame.Data[2] = (byte)(ctrl);
-            frame.Data[3] = (byte)(tempUnit);
+            frame.Data[2] = ctrl;
+            frame.Data[3] = tempUnit;
             // The wire order is time, date, then temperature colour, which is not the order of the
             // arguments.
-            frame.Data[4] = (byte)(timeColor);
-            frame.Data[5] = (byte)(dateColor);
-            frame.Data[6] = (byte)(tempColor);
-            frame.Data[7] = (byte)(timeHoldColor);
+            frame.Data[4] = timeColor;
+            frame.Data[5] = dateColor;
+            frame.Data[6] = tempColor;
+            frame.Data[7] = timeHoldColor;
             frame.Length = 8;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1833,9 +1833,9 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SF_SETTINGS;
-            frame.Data[2] = (byte)(color);
-            frame.Data[3] = (byte)(inputsSeq);
-            frame.Data[4] = (byte)(timeFormat);
+            frame.Data[2] = color;
+            frame.Data[3] = inputsSeq;
+            frame.Data[4] = timeFormat;
             frame.Length = 5;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1853,18 +1853,18 @@ namespace CydeRel
             frame.Data[3] = (byte)((distance >> 8) & 0xff);
             frame.Data[4] = (byte)((distance >> 16) & 0xff);
             frame.Data[5] = (byte)((distance >> 24) & 0xff);
-            frame.Data[6] = (byte)(distanceUnit);
+            frame.Data[6] = distanceUnit;
             if (mled1cFullHeight)
             {
                 // Full height is carried as 16 added to the distance-unit byte, so distanceUnit
                 // must stay below 16 to keep the two apart.
                 frame.Data[6] += 16;
             }
-            frame.Data[7] = (byte)(speedUnit);
+            frame.Data[7] = speedUnit;
             // Two colours packed into one byte, unit colour in the high nibble. For example,
             // unitColor 2 and speedColor 3 give 0x23. Each value must be 0 to 15.
             frame.Data[8] = (byte)((unitColor << 4) + speedColor);
-            frame.Data[9] = (byte)(inputsSeq);
+            frame.Data[9] = inputsSeq;
             frame.Length = 10;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1878,16 +1878,16 @@ namespace CydeRel
             frame.Data[1] = COM_PARAMID_DISP_MODE_COUNTER_SETTINGS;
             frame.Data[2] = (byte)(initialValue & 0xFF);
             frame.Data[3] = (byte)((initialValue >> 8) & 0xFF);
-            frame.Data[4] = (byte)(ctrl);
-            frame.Data[5] = (byte)(cntColor1);
+            frame.Data[4] = ctrl;
+            frame.Data[5] = cntColor1;
             // prefix must hold at least four chars, or an index exception is thrown; each char is
             // cut to its low byte.
             frame.Data[6] = (byte)prefix[0];
             frame.Data[7] = (byte)prefix[1];
             frame.Data[8] = (byte)prefix[2];
             frame.Data[9] = (byte)prefix[3];
-            frame.Data[10] = (byte)(prefixColor);
-            frame.Data[11] = (byte)(cntColor2);
+            frame.Data[10] = prefixColor;
+            frame.Data[11] = cntColor2;
             frame.Length = 12;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1903,12 +1903,12 @@ namespace CydeRel
             frame.Data[3] = (byte)((initialValue >> 8) & 0xFF);
             frame.Data[4] = (byte)((initialValue >> 16) & 0xFF);
             frame.Data[5] = (byte)((initialValue >> 24) & 0xFF);
-            frame.Data[6] = (byte)(ctrl);
-            frame.Data[7] = (byte)(color1);
-            frame.Data[8] = (byte)(color2);
-            frame.Data[9] = (byte)(color3);
-            frame.Data[10] = (byte)(color2Th);
-            frame.Data[11] = (byte)(color3Th);
+            frame.Data[6] = ctrl;
+            frame.Data[7] = color1;
+            frame.Data[8] = color2;
+            frame.Data[9] = color3;
+            frame.Data[10] = color2Th;
+            frame.Data[11] = color3Th;
             frame.Length = 12;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1925,18 +1925,18 @@ namespace CydeRel
             frame.Data[3] = (byte)((sessionAutoStartTime >> 8) & 0xFF);
             frame.Data[4] = (byte)((sessionAutoStartTime >> 16) & 0xFF);
             frame.Data[5] = (byte)((sessionAutoStartTime >> 24) & 0xFF);
-            frame.Data[6] = (byte)(sequence);
-            frame.Data[7] = (byte)(ctrlRegister);
-            frame.Data[8] = (byte)(sessionManStartAtNext);
-            frame.Data[9] = (byte)(cntDwnLayout);
+            frame.Data[6] = sequence;
+            frame.Data[7] = ctrlRegister;
+            frame.Data[8] = sessionManStartAtNext;
+            frame.Data[9] = cntDwnLayout;
             frame.Data[10] = (byte)(cycleNb & 0xFF);
             frame.Data[11] = (byte)((cycleNb >> 8) & 0xFF);
             frame.Data[12] = (byte)(cycleIntervalTime & 0xFF);
             frame.Data[13] = (byte)((cycleIntervalTime >> 8) & 0xFF);
             frame.Data[14] = (byte)(cntDwnValue & 0xFF);
             frame.Data[15] = (byte)((cntDwnValue >> 8) & 0xFF);
-            frame.Data[16] = (byte)(cntDwnColor);
-            frame.Data[17] = (byte)(chn);
+            frame.Data[16] = cntDwnColor;
+            frame.Data[17] = chn;
             frame.Length = 18;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -1949,13 +1949,13 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_SETTINGS_2;
-            frame.Data[2] = (byte)(offSessionDisplayedData);
+            frame.Data[2] = offSessionDisplayedData;
             // Text time in the low nibble and time-of-day time in the high nibble. For example, 5
             // and 3 give 0x35.
             frame.Data[3] = (byte)(offSessionTextTime + (offSessionTodTime << 4));
-            frame.Data[4] = (byte)(offSessionTextUpColor);
-            frame.Data[5] = (byte)(offSessionTextDwnColor);
-            frame.Data[6] = (byte)(todColor);
+            frame.Data[4] = offSessionTextUpColor;
+            frame.Data[5] = offSessionTextDwnColor;
+            frame.Data[6] = todColor;
             frame.Data[7] = 0;
             frame.Data[8] = (byte)(timerInitValue & 0xFF);
             frame.Data[9] = (byte)((timerInitValue >> 8) & 0xFF);
@@ -1971,23 +1971,23 @@ namespace CydeRel
             frame.Header[1] = 1;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_CYCLE_DATA;
-            frame.Data[2] = (byte)(sect1_t);
-            frame.Data[3] = (byte)(sect1_c);
-            frame.Data[4] = (byte)(sect2_t);
-            frame.Data[5] = (byte)(sect2_c);
+            frame.Data[2] = sect1_t;
+            frame.Data[3] = sect1_c;
+            frame.Data[4] = sect2_t;
+            frame.Data[5] = sect2_c;
             // Signed values are sent in two's complement. For example, -2 becomes 0xFE.
             frame.Data[6] = (byte)(sect3_t);
-            frame.Data[7] = (byte)(sect3_c);
+            frame.Data[7] = sect3_c;
             frame.Data[8] = (byte)(cntDwnEnd);
-            frame.Data[9] = (byte)(cntBeep);
+            frame.Data[9] = cntBeep;
             frame.Data[10] = (byte)(beep1 & 0xFF);
             frame.Data[11] = (byte)((beep1 >> 8));
             frame.Data[12] = (byte)(beep2 & 0xFF);
             frame.Data[13] = (byte)((beep2 >> 8));
             frame.Data[14] = (byte)(beep3 & 0xFF);
             frame.Data[15] = (byte)((beep3 >> 8));
-            frame.Data[16] = (byte)(runTxt_c);
-            frame.Data[17] = (byte)(zeroTxt_c);
+            frame.Data[16] = runTxt_c;
+            frame.Data[17] = zeroTxt_c;
             frame.Length = 18;
             dispUart.addFrameToTheSendingQueue(frame);
         }
@@ -2097,7 +2097,7 @@ namespace CydeRel
             // value, matching the reply parser.
             frame.Data[2] = (byte)(interval & 0xFF);
             frame.Data[3] = (byte)((interval >> 8) & 0xFF);
-            frame.Data[4] = (byte)(cntDwnVal);
+            frame.Data[4] = cntDwnVal;
             frame.Length = 5;
             dispUart.addFrameToTheSendingQueue(frame);
         }
