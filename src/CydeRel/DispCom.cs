@@ -1234,7 +1234,7 @@ namespace CydeRel
         private void ReadParameterFrame(byte paramId)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_RD;
             frame.Data[1] = paramId;
             frame.Data[2] = 0;
@@ -1245,7 +1245,7 @@ namespace CydeRel
         private void ReadParameterWithSelectionFrame(byte paramId, byte selection)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_RD;
             frame.Data[1] = paramId;
             frame.Data[2] = selection;
@@ -1284,7 +1284,7 @@ namespace CydeRel
             int i = 0;
 
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_BLE_PASSWORD;
             while (i < 16)
@@ -1311,7 +1311,7 @@ namespace CydeRel
             byte[] tmp = Encoding.UTF8.GetBytes(name);
             int i = 0;
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DEVICE_NAME;
 
@@ -1336,7 +1336,7 @@ namespace CydeRel
         public void setDisplaySize(byte value)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_SIZE;
             frame.Data[2] = value;
@@ -1347,7 +1347,7 @@ namespace CydeRel
         public void setBleCtrl(byte reg)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_BLE_CTRL;
             frame.Data[2] = reg;
@@ -1358,7 +1358,7 @@ namespace CydeRel
         public void setStartupSynchro(byte value)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             if (comProtocolVersion <= 2)
             {
@@ -1378,7 +1378,7 @@ namespace CydeRel
         public void setAudioCtrl(byte reg)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             if (comProtocolVersion <= 2)
             {
@@ -1396,7 +1396,7 @@ namespace CydeRel
         public void setInputsLockTime(UInt16 lt1, UInt16 lt2)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_WIRED_INPUTS_LOCKTIME;
             frame.Data[2] = (byte)lt1;
@@ -1411,7 +1411,7 @@ namespace CydeRel
         public void setRadioInputsLockTime(UInt16 lt1, UInt16 lt2)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_RADIO_INPUTS_LOCKTIME;
             frame.Data[2] = (byte)lt1;
@@ -1425,7 +1425,7 @@ namespace CydeRel
         public void setRadioInputsDeviceSn(UInt16 in1Sn, UInt16 in2Sn)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_RADIO_INPUTS_SN;
             frame.Data[2] = (byte)in1Sn;
@@ -1439,7 +1439,7 @@ namespace CydeRel
         public void setSoftInputsMapping(byte chn1)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_SOFT_INPUTS_MAPPING;
             frame.Data[2] = chn1;
@@ -1451,7 +1451,7 @@ namespace CydeRel
         public void setRadioCtrlDevicesSn(UInt16 in1Sn, UInt16 in2Sn, UInt16 in3Sn, UInt16 in4Sn)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_RADIO_WHITELIST_SN;
             frame.Data[2] = (byte)in1Sn;
@@ -1472,7 +1472,7 @@ namespace CydeRel
         public void setRadioChn(byte chn)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             if (comProtocolVersion <= 2)
             {
@@ -1494,7 +1494,7 @@ namespace CydeRel
         public void setRadioBand(byte band)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_FS;
             frame.Data[1] = 0;
             frame.Data[2] = COM_FSID_SET_RADIO_BAND;
@@ -1513,7 +1513,7 @@ namespace CydeRel
             if (eventProtocol > Protocol.Printer) eventProtocol = Protocol.Printer;
 
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_RS232_SETTINGS;
             frame.Data[2] = 0; // config: OnBoot RFU
@@ -1527,7 +1527,7 @@ namespace CydeRel
         public void setModemSettings(byte ctrl)
         {
             Frame frame = new Frame();
-            frame.Data[0] = 0x02;
+            frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_MODEM_SETTINGS;
             frame.Data[2] = ctrl;
             frame.Length = 3;
@@ -1537,7 +1537,7 @@ namespace CydeRel
         public void setModemEmail(String email)
         {
             Frame frame = new Frame();
-            frame.Data[0] = 0x02;
+            frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_MODEM_LOGIN_EMAIL;
             // Each char is cut to its low byte, and the text is padded with zeros or truncated to
             // 40 bytes.
@@ -1557,7 +1557,7 @@ namespace CydeRel
         public void setModemPassword(String password)
         {
             Frame frame = new Frame();
-            frame.Data[0] = 0x02;
+            frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_MODEM_LOGIN_PASSWORD;
             char[] tmp = password.ToCharArray();
             for (int i = 0; i < 16; i++)
@@ -1575,7 +1575,7 @@ namespace CydeRel
         public void setModemApn(String apn)
         {
             Frame frame = new Frame();
-            frame.Data[0] = 0x02;
+            frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_MODEM_APN;
             char[] tmp = apn.ToCharArray();
             for (int i = 0; i < 16; i++)
@@ -1593,7 +1593,7 @@ namespace CydeRel
         public void setDisplayMode(DisplayMode mode)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE;
             // The DisplayMode value is sent as-is, with no product-specific adjustment.
@@ -1605,7 +1605,7 @@ namespace CydeRel
         public void setDisplayHoldTime(byte time)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_HOLD_TIME;
             frame.Data[2] = time;
@@ -1616,7 +1616,7 @@ namespace CydeRel
         public void setDisplayFonts(byte h16, byte h32)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_FONTS;
             frame.Data[2] = 0; // config: RFU
@@ -1629,7 +1629,7 @@ namespace CydeRel
         public void setDisplayIntensity(byte data)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_INTENSITY;
             frame.Data[2] = data;
@@ -1640,7 +1640,7 @@ namespace CydeRel
         public void setInputsFct(byte in1, byte in2, byte ctrl)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_INPUTS_FCT;
             frame.Data[2] = in1;
@@ -1656,7 +1656,7 @@ namespace CydeRel
         public void SetZonesActivation(bool activated)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_CUSTOM_ZONES_ACTIVATION;
             frame.Data[2] = (byte)(activated?1:0);
@@ -1674,7 +1674,7 @@ namespace CydeRel
             byte lineNb, byte fonts, byte color, byte autospeed)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONE_CUSTOM_SETTINGS;
             frame.Data[2] = zone;
@@ -1699,7 +1699,7 @@ namespace CydeRel
         public void setLinesNrAToI(byte l1, byte l2, byte l3, byte l4, byte l5, byte l6, byte l7, byte l8, byte l9)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_ATOI_LINE_NR;
             frame.Data[2] = 0; // config
@@ -1719,7 +1719,7 @@ namespace CydeRel
         public void setLinesColorAToI(byte l1, byte l2, byte l3, byte l4, byte l5, byte l6, byte l7, byte l8, byte l9)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_ATOI_COLOR;
             frame.Data[2] = 0; // config
@@ -1739,7 +1739,7 @@ namespace CydeRel
         public void setTextRangeAToI(byte s1, byte e1, byte s2, byte e2, byte s3, byte e3, byte s4, byte e4, byte s5, byte e5, byte s6, byte e6, byte s7, byte e7, byte s8, byte e8, byte s9, byte e9)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_ATOI_INPUT_TXT_RANGE;
             frame.Data[2] = 0; // config
@@ -1768,7 +1768,7 @@ namespace CydeRel
         public void setZonesProportionsDToI(byte de, byte fg, byte hi)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_DTOI_PROPORTIONS;
             frame.Data[2] = de;
@@ -1781,7 +1781,7 @@ namespace CydeRel
         public void setScrollSpeedAToI(byte l1, byte l2, byte l3, byte l4, byte l5, byte l6, byte l7, byte l8, byte l9)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_ZONES_AUTO_SCROLL_CONFIG_ATOI;
             frame.Data[2] = 0; // config
@@ -1801,7 +1801,7 @@ namespace CydeRel
         public void setModeUserSettings( byte radioProtocol)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_USER_SETTINGS;
             frame.Data[2] = radioProtocol;
@@ -1812,7 +1812,7 @@ namespace CydeRel
         public void setModeClkSettings(byte ctrl, byte tempUnit, byte tempColor, byte dateColor, byte timeColor, byte timeHoldColor)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_CLOCK_SETTINGS;
             frame.Data[2] = ctrl;
@@ -1830,7 +1830,7 @@ namespace CydeRel
         public void setModeSFSettings(byte color, byte inputsSeq, byte timeFormat)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SF_SETTINGS;
             frame.Data[2] = color;
@@ -1844,7 +1844,7 @@ namespace CydeRel
             byte unitColor, byte inputsSeq, bool mled1cFullHeight)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SPEED_SETTINGS;
             // The distance is written as four bytes, low byte first. For example, 1000 gives E8 03
@@ -1873,7 +1873,7 @@ namespace CydeRel
             byte cntColor1, byte cntColor2, char[] prefix, byte prefixColor)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_COUNTER_SETTINGS;
             frame.Data[2] = (byte)(initialValue & 0xFF);
@@ -1896,7 +1896,7 @@ namespace CydeRel
             byte color1, byte color2, byte color3, byte color2Th, byte color3Th)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_CNTDWN_SETTINGS;
             frame.Data[2] = (byte)(initialValue & 0xFF);
@@ -1918,7 +1918,7 @@ namespace CydeRel
             UInt16 cycleNb, UInt16 cycleIntervalTime, UInt16 cntDwnValue, byte cntDwnColor, byte chn)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_SETTINGS_1;
             frame.Data[2] = (byte)(sessionAutoStartTime & 0xFF);
@@ -1946,7 +1946,7 @@ namespace CydeRel
             byte todColor, UInt16 timerInitValue)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_SETTINGS_2;
             frame.Data[2] = offSessionDisplayedData;
@@ -1968,7 +1968,7 @@ namespace CydeRel
             UInt16 beep1, UInt16 beep2, UInt16 beep3, byte runTxt_c, byte zeroTxt_c)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_CYCLE_DATA;
             frame.Data[2] = sect1_t;
@@ -1995,7 +1995,7 @@ namespace CydeRel
         public void setModeSclkFinalText(char[] txt)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_FINAL_TEXT;
 
@@ -2015,7 +2015,7 @@ namespace CydeRel
         public void setModeSclkSetOffTextUp(char[] txt)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_OFF_TEXT_UP;
 
@@ -2034,7 +2034,7 @@ namespace CydeRel
         public void setModeSclkSetOffTextDwn(char[] txt)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_OFF_TEXT_DWN;
 
@@ -2053,7 +2053,7 @@ namespace CydeRel
         public void setModeSclkCntDwnRunningText(char[] txt)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_CNTDWN_RUNNING_TEXT_UP;
 
@@ -2072,7 +2072,7 @@ namespace CydeRel
         public void setModeSclkCntDwnZeroText(char[] txt)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_CNTDWN_ZERO_TEXT_UP;
 
@@ -2090,7 +2090,7 @@ namespace CydeRel
         public void setMledModeCndDwnTrainingSettings(byte cntDwnVal, UInt16 interval)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 1;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_ACK_REQ;
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_DISP_MODE_SCLK_1S_SETTINGS;
             // The interval is written first, low byte first, followed by the count-down start
@@ -2270,7 +2270,7 @@ namespace CydeRel
         public void startSynchro(uint time, ushort timeMs, ushort days, Int16 timeZone, byte type)
         {
             Frame frame = new Frame();
-            frame.Header[1] = 0;
+            frame.Header[1] = COM_ALVATEC_SIGNAL_NO_ACK_REQ;
             if (comProtocolVersion <= 2)
             {
                 frame.Data[0] = COM_ALVATEC_MSGID_START_SYNC_V2;
