@@ -340,8 +340,7 @@ namespace CydeRel
                 // because its length is 4.
                 if (portName.Length > 4)
                 {
-                    char[] tmp = portName.ToCharArray();
-                    if ((tmp[portName.Length - 1] > '9') || (tmp[portName.Length - 1] < '0'))
+                    if ((portName[portName.Length - 1] > '9') || (portName[portName.Length - 1] < '0'))
                     {
                         portName = portName.Substring(0, portName.Length - 1);
                     }
@@ -439,8 +438,7 @@ namespace CydeRel
                 // are handled.
                 if (dispUart.inBufferLen > 0)
                 {
-                    string str = new string(dispUart.inBuffer);
-                    NewLogReceived(str);
+                    NewLogReceived(new string(dispUart.inBuffer));
                 }
 
                 // Acknowledged frames are drained before plain frames. Both loops run until their
@@ -639,8 +637,7 @@ namespace CydeRel
         /// </summary>
         private void ProcessMessage(Frame frame)
         {
-            byte msgId = frame.Data[0];
-            switch (msgId)
+            switch (frame.Data[0])
             {
                 case COM_ALVATEC_MSGID_PARAM:
 
@@ -1541,12 +1538,11 @@ namespace CydeRel
             frame.Data[1] = COM_PARAMID_MODEM_LOGIN_EMAIL;
             // Each char is cut to its low byte, and the text is padded with zeros or truncated to
             // 40 bytes.
-            char[] tmp = email.ToCharArray();
             for (int i = 0; i < 40; i++)
             {
-                if (i < tmp.Length)
+                if (i < email.Length)
                 {
-                    frame.Data[i + 2] = (byte)tmp[i];
+                    frame.Data[i + 2] = (byte)email[i];
                 }
                 else frame.Data[i + 2] = 0;
             }
@@ -1559,12 +1555,11 @@ namespace CydeRel
             Frame frame = new Frame();
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_MODEM_LOGIN_PASSWORD;
-            char[] tmp = password.ToCharArray();
             for (int i = 0; i < 16; i++)
             {
-                if (i < tmp.Length)
+                if (i < password.Length)
                 {
-                    frame.Data[i + 2] = (byte)tmp[i];
+                    frame.Data[i + 2] = (byte)password[i];
                 }
                 else frame.Data[i + 2] = 0;
             }
@@ -1577,12 +1572,11 @@ namespace CydeRel
             Frame frame = new Frame();
             frame.Data[0] = COM_ALVATEC_MSGID_PARAM_WR;
             frame.Data[1] = COM_PARAMID_MODEM_APN;
-            char[] tmp = apn.ToCharArray();
             for (int i = 0; i < 16; i++)
             {
-                if (i < tmp.Length)
+                if (i < apn.Length)
                 {
-                    frame.Data[i + 2] = (byte)tmp[i];
+                    frame.Data[i + 2] = (byte)apn[i];
                 }
                 else frame.Data[i + 2] = 0;
             }
@@ -2150,21 +2144,18 @@ namespace CydeRel
                     if(header.displayMode!= paramDisplayMode) return -2;
                     if (header.version >= 200)  return -3;
                     JsonElement userMode;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("modeUserSettings", out userMode) == true)
                     {
                         paramModeUserSettings = JsonSerializer.Deserialize<ModeUserSettings>(userMode);
                     }
                     
                     JsonElement maxModulesInRow;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("maxModulesInRow", out maxModulesInRow) == true)
                     {
                         displaySize.maxModulesInRow = JsonSerializer.Deserialize<byte>(maxModulesInRow);
                     }
 
                     JsonElement zonesSettings;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("zonesSettings", out zonesSettings) == true)
                     {
                         // The loaded array replaces the whole zone array, so its length follows
@@ -2173,28 +2164,24 @@ namespace CydeRel
                     }
 
                     JsonElement customZonesActivation;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("customZonesActivation", out customZonesActivation) == true)
                     {
                         paramCustomZonesActivation = JsonSerializer.Deserialize<bool>(customZonesActivation);
                     }
 
                     JsonElement fontH16;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("fontH16", out fontH16) == true)
                     {
                         paramFontH16 = JsonSerializer.Deserialize<byte>(fontH16);
                     }
 
                     JsonElement fontH32;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("fontH32", out fontH32) == true)
                     {
                         paramFontH32 = JsonSerializer.Deserialize<byte>(fontH32);
                     }
 
                     JsonElement radioCtrlDeviceSn;
-                    root = doc.RootElement;
                     if (root.TryGetProperty("radioCtrlDeviceSn", out radioCtrlDeviceSn) == true)
                     {
                         paramRadioCtrlDeviceSn = JsonSerializer.Deserialize<UInt16[]>(radioCtrlDeviceSn);
@@ -2218,7 +2205,6 @@ namespace CydeRel
                     int tmp = paramZonesSettings[i].scrollSpeed;
                     if (tmp < 5)
                         paramZonesSettings[i].scrollSpeed = convertTable[tmp];
-                    paramZonesSettings[i].scrollSpeed = paramZonesSettings[i].scrollSpeed;
                 }
             }
 
