@@ -53,7 +53,7 @@ namespace CydeRel
         /// Reads Data[2] through Data[17], so the frame data must be at least 18 bytes long or an
         /// index exception is thrown.
         /// </summary>
-        public ModeSClkSettings1(ZalveVia.Frame frame)
+        public ModeSClkSettings1(Frame frame)
             {
             // Offsets start at 2, so Data[0] and Data[1] are not read here. BitConverter uses
             // machine byte order, which is little-endian on Windows, so bytes 2..5 = 10 00 00 00
@@ -89,7 +89,7 @@ namespace CydeRel
         /// <summary>
         /// Reads Data[2] through Data[9]; the data must be at least 10 bytes long.
         /// </summary>
-        public ModeSClkSettings2(ZalveVia.Frame frame)
+        public ModeSClkSettings2(Frame frame)
             {
             this.offSessionDisplayedData = frame.Data[2];
             // The low nibble holds the text time and the high nibble the time-of-day time; byte
@@ -133,7 +133,7 @@ namespace CydeRel
         /// <summary>
         /// Reads Data[2] through Data[17]; the data must be at least 18 bytes long.
         /// </summary>
-        public ModeSClkCycleData(ZalveVia.Frame frame)
+        public ModeSClkCycleData(Frame frame)
             {
             this.sector1Time = frame.Data[2];
             if (frame.Data[3] > 0)
@@ -157,9 +157,9 @@ namespace CydeRel
             this.contBeepStartTime = frame.Data[9];
             // Built by hand as low byte plus high byte shifted by 8, so it is little-endian on any
             // machine; bytes 0x2C 0x01 give 300.
-            this.beep1Time = (ushort)(frame.Data[10] + ((ushort)frame.Data[11] << 8));
-            this.beep2Time = (ushort)(frame.Data[12] + ((ushort)frame.Data[13] << 8));
-            this.beep3Time = (ushort)(frame.Data[14] + ((ushort)frame.Data[15] << 8));
+            this.beep1Time = (ushort)(frame.Data[10] + (frame.Data[11] << 8));
+            this.beep2Time = (ushort)(frame.Data[12] + (frame.Data[13] << 8));
+            this.beep3Time = (ushort)(frame.Data[14] + (frame.Data[15] << 8));
 
             if (frame.Data[16] > 0)
                 this.cntDwnRunninTextUpColor = frame.Data[16];
@@ -217,10 +217,6 @@ namespace CydeRel
             }
         }
 
-    }
-
-namespace CydeRel
-    {
     /// <summary>
     /// Settings for the user mode, saved to JSON, so its members are properties.
     /// </summary>
@@ -230,7 +226,7 @@ namespace CydeRel
 
         public ModeUserSettings() { }
 
-        public void InitWithFrame(ZalveVia.Frame frame)
+        public void InitWithFrame(Frame frame)
             {
             this.radioProtocol = frame.Data[2];
             }
@@ -249,7 +245,7 @@ namespace CydeRel
         public byte tempColor;
         public byte timeHoldColor;
 
-        public ModeClkAndTempSettings(ZalveVia.Frame frame)
+        public ModeClkAndTempSettings(Frame frame)
             {
             this.ctrl = frame.Data[2];
             this.tempUnit = frame.Data[3];
@@ -266,7 +262,7 @@ namespace CydeRel
         public byte inputsSeq;
         public byte timeFormat;
 
-        public ModeStartFinishSettings(ZalveVia.Frame frame)
+        public ModeStartFinishSettings(Frame frame)
             {
             this.color = (frame.Data[2] > 0) ? frame.Data[2] : (byte)1;
             this.inputsSeq = frame.Data[3];
@@ -288,7 +284,7 @@ namespace CydeRel
         public byte unitColor;
         public byte inputsSeq;
 
-        public ModeSpeedSettings(ZalveVia.Frame frame)
+        public ModeSpeedSettings(Frame frame)
             {
             this.distance = BitConverter.ToUInt32(frame.Data, 2);
             this.distanceUnit = (byte)(frame.Data[6] & 0x0f);
@@ -309,7 +305,7 @@ namespace CydeRel
         public byte prefixColor;
         public byte cntColor2;
 
-        public ModeCounterSettings(ZalveVia.Frame frame)
+        public ModeCounterSettings(Frame frame)
             {
             this.initialValue = BitConverter.ToUInt16(frame.Data, 2);
             this.ctrl = frame.Data[4];
@@ -331,7 +327,7 @@ namespace CydeRel
         public byte color2Th;
         public byte color3Th;
 
-        public ModeCntDwnSettings(ZalveVia.Frame frame)
+        public ModeCntDwnSettings(Frame frame)
             {
             this.initialValue = BitConverter.ToUInt32(frame.Data, 2);
             this.ctrl = frame.Data[6];

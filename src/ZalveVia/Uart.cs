@@ -66,7 +66,7 @@ namespace ZalveVia
         // **************************************************************************
         // TX
         // **************************************************************************
-        private ZalveVia.Frame[] txBuffer; // Tx frames buffer
+        private Frame[] txBuffer; // Tx frames buffer
         private int[] txStatus; // Tx frames' statuses
         private int txWrPtr; // Tx buffer write pointer
         private int txRdPtr; // Tx buffer read pointer 
@@ -81,17 +81,17 @@ namespace ZalveVia
         // **************************************************************************
         public byte RxFrameToRead; // number of frame ready to be read
 
-        private ZalveVia.Frame[] rxBuffer; // Rx frames buffer
+        private Frame[] rxBuffer; // Rx frames buffer
         private int[] rxStatus; // Rx frames' statuses
         private byte[] rxCrc;
-        private ZalveVia.Frame rxFrame; // frame currently read by the driver
+        private Frame rxFrame; // frame currently read by the driver
         private int rxWrPtr; // rx buffer write pointer
         private int rxRdPtr; // rx buffer read pointer 
         private byte rxState; // rx state pour la detection frame start
         private byte rxByteCnt; // byte count in frame under analysis
 
         // ack with data frame buffer
-        private ZalveVia.Frame[] rxAckBuffer; // Ack frames buffer
+        private Frame[] rxAckBuffer; // Ack frames buffer
         private int rxAckWrPtr; // Ack buffer write pointer
         private int rxAckRdPtr; // Ack buffer read pointer
         public byte RxAckFrameToRead; // number of ack frame ready to be read
@@ -108,11 +108,11 @@ namespace ZalveVia
 
             // All ring buffers share BUFFER_SIZE, so a slot index always fits in the one-byte
             // header field.
-            txBuffer = new ZalveVia.Frame[BUFFER_SIZE];
+            txBuffer = new Frame[BUFFER_SIZE];
             txStatus = new int[BUFFER_SIZE];
             rxStatus = new int[BUFFER_SIZE];
-            rxBuffer = new ZalveVia.Frame[BUFFER_SIZE];
-            rxAckBuffer = new ZalveVia.Frame[BUFFER_SIZE];
+            rxBuffer = new Frame[BUFFER_SIZE];
+            rxAckBuffer = new Frame[BUFFER_SIZE];
 
             rxCrc = new byte[2];
 
@@ -171,7 +171,7 @@ namespace ZalveVia
         {
             // Worst case: DLE STX, a 2-byte header and 64 data bytes all doubled, DLE ETX, 2 CRC.
             byte[] txSerialData = new byte[2 + 2 * (2 + 64) + 2 + 2];
-            ZalveVia.Frame txFrame;
+            Frame txFrame;
             byte c;
             byte txSerialDataCount;
             byte[] txSerialCrc = new byte[2];
@@ -481,7 +481,7 @@ namespace ZalveVia
         {
             // frame received valid
             rxByteCnt -= 2; // remove the 2 header bytes
-            rxFrame.Length = (byte)(rxByteCnt);
+            rxFrame.Length = rxByteCnt;
 
             // Any frame with the ACK bit set is handed to ackReceived and never reaches the
             // application queue.
@@ -620,7 +620,7 @@ namespace ZalveVia
         {
             // Only the first 9 bytes are written; the checksum bytes are sent as they stand and
             // are not computed.
-            byte[] ackWD = { 0x10, 0x02, 0, 0x10, 0x10, 0x10, 0x03, 0x00, 0x00, 0x00 };
+            byte[] ackWD = { _DLE, _STX, 0, COM_ALVATEC_SIGNAL_ACK, _DLE, _DLE, _ETX, 0x00, 0x00, 0x00 };
 
             // add ack to the frame
             ackWD[2] = frameSeqN;
@@ -649,7 +649,7 @@ namespace ZalveVia
 
 
         // rx ack with data frame buffer
-        public ZalveVia.Frame ReadAckFrameWithData()
+        public Frame ReadAckFrameWithData()
         {
             int idx;
             if (RxAckFrameToRead > 0)
