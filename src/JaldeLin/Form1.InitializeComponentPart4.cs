@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Security.Policy;
-using Microsoft.Win32.SafeHandles;
 
 namespace JaldeLin
 {
